@@ -1,0 +1,89 @@
+// Stand-in for the Unity engine: plain vector maths, a transform without rotation, and no renderer.
+using System;
+
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x, y, z;
+
+		public Vector3(float x, float y, float z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+
+		public static Vector3 up => new Vector3(0, 1, 0);
+
+		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+
+		public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+		public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
+	}
+
+	public struct Plane
+	{
+		private Vector3 normal;
+		private float distance;
+
+		public Plane(Vector3 inNormal, Vector3 inPoint)
+		{
+			normal = inNormal;
+			distance = -Vector3.Dot(inNormal, inPoint);
+		}
+
+		public float GetDistanceToPoint(Vector3 point) => Vector3.Dot(normal, point) + distance;
+	}
+
+	public struct Color
+	{
+		public float r, g, b;
+
+		public static Color yellow => new Color { r = 1, g = 1 };
+
+		public static Color magenta => new Color { r = 1, b = 1 };
+	}
+
+	public static class Gizmos
+	{
+		public static Color color;
+
+		public static void DrawLine(Vector3 from, Vector3 to)
+		{
+		}
+	}
+
+	public class Transform
+	{
+		public Vector3 position;
+		public Vector3 right = new Vector3(1, 0, 0);
+		public Vector3 up = Vector3.up;
+		public Vector3 forward = new Vector3(0, 0, 1);
+
+		public Vector3 TransformPoint(Vector3 p) => position + right * p.x + up * p.y + forward * p.z;
+	}
+
+	public class MonoBehaviour
+	{
+		public bool enabled = true;
+		public Transform transform = new Transform();
+	}
+
+	public class AddComponentMenuAttribute : Attribute
+	{
+		public AddComponentMenuAttribute(string menuName)
+		{
+		}
+	}
+}
+
+namespace UnityEngine.SceneManagement
+{
+	public class SceneManager
+	{
+	}
+}
