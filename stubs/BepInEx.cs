@@ -1,4 +1,4 @@
-// Stand-in for the BepInEx mod loader: the plug-in base class, its attributes and its log source.
+// Stand-in for the BepInEx mod loader.
 using System;
 using BepInEx.Logging;
 using UnityEngine;

@@ -5,7 +5,7 @@ namespace H3MP
 {
 	public class GameManager
 	{
-		public static List<string> PlayerPrefabIDs = new List<string>();
+		public static List<string> PlayerPrefabIDs = new();
 
 		public static void AddPlayerPrefabID(string ID)
 		{

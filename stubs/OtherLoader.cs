@@ -1,4 +1,4 @@
-// Stand-in for the OtherLoader mod: finds the asset bundles it is asked for and lists them to load.
+// Stand-in for the OtherLoader mod: lists the asset bundles it is asked to load.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -7,7 +7,7 @@ namespace OtherLoader
 {
 	public class OtherLoader
 	{
-		public static List<string> BundlesToLoad = new List<string>();
+		public static List<string> BundlesToLoad = new();
 
 		public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
 		{
@@ -15,7 +15,7 @@ namespace OtherLoader
 			{
 				var path = Path.Combine(folderPath, name);
 				if (!File.Exists(path))
-					throw new FileNotFoundException(null, path);
+					throw new FileNotFoundException("No asset bundle at " + path, path);
 				BundlesToLoad.Add(path);
 			}
 		}

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: plain vector maths, a transform without rotation, and no renderer.
+// Stand-in for the Unity engine: a transform without rotation, and no renderer.
 using System;
 
 namespace UnityEngine
@@ -7,21 +7,13 @@ namespace UnityEngine
 	{
 		public float x, y, z;
 
-		public Vector3(float x, float y, float z)
-		{
-			this.x = x;
-			this.y = y;
-			this.z = z;
-		}
+		public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 
-		public static Vector3 up => new Vector3(0, 1, 0);
+		public static Vector3 up => new(0, 1, 0);
 
-		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
-
-		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-
-		public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
-
+		public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
+		public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
+		public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
 		public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 	}
 
@@ -43,9 +35,8 @@ namespace UnityEngine
 	{
 		public float r, g, b;
 
-		public static Color yellow => new Color { r = 1, g = 1 };
-
-		public static Color magenta => new Color { r = 1, b = 1 };
+		public static Color yellow => new() { r = 1, g = 1 };
+		public static Color magenta => new() { r = 1, b = 1 };
 	}
 
 	public static class Gizmos
@@ -60,9 +51,7 @@ namespace UnityEngine
 	public class Transform
 	{
 		public Vector3 position;
-		public Vector3 right = new Vector3(1, 0, 0);
-		public Vector3 up = Vector3.up;
-		public Vector3 forward = new Vector3(0, 0, 1);
+		public Vector3 right = new(1, 0, 0), up = Vector3.up, forward = new(0, 0, 1);
 
 		public Vector3 TransformPoint(Vector3 p) => position + right * p.x + up * p.y + forward * p.z;
 	}
@@ -70,7 +59,7 @@ namespace UnityEngine
 	public class MonoBehaviour
 	{
 		public bool enabled = true;
-		public Transform transform = new Transform();
+		public Transform transform = new();
 	}
 
 	public class AddComponentMenuAttribute : Attribute
