@@ -1,4 +1,6 @@
+using System.IO;
 using System.Reflection;
+using ralbeza.ReisenUdongeinInaba_PlayerModel;
 using UnityEngine;
 using Xunit;
 using static DynamicBoneColliderBase;
@@ -18,10 +20,20 @@ public class Tests
 	}
 
 	[Fact]
+	public void AwakeLoadsTheBundleBesideTheDllAndRegistersThePlayerModel()
+	{
+		var plugin = new ReisenUdongeinInaba_PlayerModelPlugin();
+		CallPrivate(plugin, "Awake");
+		var bundle = Path.Combine(Path.GetDirectoryName(plugin.GetType().Assembly.Location), "reisenudongeininabaplayermodelmp");
+		Assert.Contains(bundle, OtherLoader.OtherLoader.BundlesToLoad);
+		Assert.Contains("ReisenUdongeinInaba", H3MP.GameManager.PlayerPrefabIDs);
+	}
+
+	[Fact]
 	public void CollidePutsAParticleOnTheWrongSideBackOntoThePlane()
 	{
 		var collider = new DynamicBonePlaneCollider { m_Direction = Direction.X, m_Center = new Vector3(0.5f, 0, 0) };
-		// Turned so that right is -z: the plane is z = 2.5, its normal towards -z.
+		// Right turned to -z: the plane is z = 2.5.
 		collider.transform.position = new Vector3(1, 2, 3);
 		collider.transform.right = new Vector3(0, 0, -1);
 		AssertCollide(collider, 3, 2.5f);
@@ -35,14 +47,16 @@ public class Tests
 	public void GizmoIsYellowOutsideMagentaInsideAndNoneWhenDisabled()
 	{
 		var collider = new DynamicBonePlaneCollider();
-		CallPrivate(collider, "OnDrawGizmosSelected");
-		Assert.Equal(Color.yellow, Gizmos.color);
+		Color Draw()
+		{
+			CallPrivate(collider, "OnDrawGizmosSelected");
+			return Gizmos.color;
+		}
+		Assert.Equal(Color.yellow, Draw());
 		collider.m_Bound = Bound.Inside;
-		CallPrivate(collider, "OnDrawGizmosSelected");
-		Assert.Equal(Color.magenta, Gizmos.color);
+		Assert.Equal(Color.magenta, Draw());
 		collider.enabled = false;
 		collider.m_Bound = Bound.Outside;
-		CallPrivate(collider, "OnDrawGizmosSelected");
-		Assert.Equal(Color.magenta, Gizmos.color);
+		Assert.Equal(Color.magenta, Draw());
 	}
 }
