@@ -1,6 +1,6 @@
 using System;
 
-namespace RootMotion1
+namespace RootMotion
 {
 	/// <summary>
 	/// Serialized by ordinal; keep X, Y, Z order.

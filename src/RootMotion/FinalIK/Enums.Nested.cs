@@ -1,6 +1,6 @@
 using System;
 
-namespace RootMotion1.FinalIK
+namespace RootMotion.FinalIK
 {
 	/// <summary>
 	/// Stored by ordinal when serialized, so keep member order fixed.
